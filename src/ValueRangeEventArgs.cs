@@ -1,0 +1,7 @@
+using System;
+namespace Dundas.Gauges.WinControl
+{
+    public class ValueRangeEventArgs : EventArgs
+    {
+    }
+}
