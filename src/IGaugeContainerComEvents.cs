@@ -85,10 +85,10 @@ namespace Dundas.Gauges.WinControl
         void KeyPress (object sender, KeyPressEventArgs e );
 
         [DispId(0x6003000a)]
-        void KeyDown (object sender, KeyPressEventArgs e );
+        void KeyDown (object sender, KeyEventArgs e );
 
         [DispId(0x6003000b)]
-        void KeyUp (object sender, KeyPressEventArgs e );
+        void KeyUp (object sender, KeyEventArgs e );
     }
 
 }

@@ -35,8 +35,8 @@ public class ComEventsTests
             "60030007 MouseUp MouseEventArgs",
             "60030008 MouseWheel MouseEventArgs",
             "60030009 KeyPress KeyPressEventArgs",
-            "6003000a KeyDown KeyPressEventArgs",
-            "6003000b KeyUp KeyPressEventArgs",
+            "6003000a KeyDown KeyEventArgs",
+            "6003000b KeyUp KeyEventArgs",
         };
         foreach (string line in events)
         {
